@@ -1,0 +1,44 @@
+using System;
+using System.Net.Http;
+using System.Threading.Tasks;
+using System.Net.Http.Json;
+using DrameZo.Model;
+using DrameZo.Common;
+
+namespace DrameZo
+{
+    /// <summary>
+    /// Entry point for finding the tenant's gateway address before any token or business call can
+    /// be made.
+    /// </summary>
+    public class GalriLioApigateway
+    {
+        public readonly string ApigatewayUrl = "https://apigateway.yonyoucloud.com";
+
+
+        /// <summary>
+        /// Throws when the HTTP status is not a success or when the platform reports IsSuccess
+        /// false, using its message.
+        /// </summary>
+        public async Task<GatewayUrlModel> GetGatewayAddress(string tenantId)
+        {
+            var httpClient = new HttpClient();
+            httpClient.BaseAddress = new Uri(ApigatewayUrl);
+            var request = new HttpRequestMessage(HttpMethod.Get, "/open-auth/dataCenter/getGatewayAddress?tenantId="+ tenantId);
+            request.Headers.Add("Cookie", "HWWAFSESID=YOUR_SESSION_ID; HWWAFSESTIME=YOUR_SESSION_TIME");
+            var sendreq = await httpClient.SendAsync(request);
+            sendreq.EnsureSuccessStatusCode();
+
+            var result =await sendreq.Content.ReadFromJsonAsync<YonResult>();
+            if (!result.IsSuccess)
+            {
+                throw new Exception(result.Message);
+            }
+            // Data is turned back into text and parsed again as GatewayUrlModel.
+            return result.Data.ToString().ToObject<GatewayUrlModel>();
+        }
+
+
+
+    }
+}

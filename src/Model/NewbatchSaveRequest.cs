@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DrameZo.Model
+{
+    /// <summary>
+    /// Declares no members, so an instance serializes as an empty JSON object.
+    /// </summary>
+    class NewbatchSaveRequest
+    {
+    }
+}
