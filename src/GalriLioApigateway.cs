@@ -15,6 +15,17 @@ namespace DrameZo
     {
         public readonly string ApigatewayUrl = "https://apigateway.yonyoucloud.com";
 
+        public GalriLioApigateway()
+        {
+        }
+
+        /// <summary>
+        /// Looks up gateways at the given address instead of the platform's public one.
+        /// </summary>
+        public GalriLioApigateway(string apigatewayUrl)
+        {
+            ApigatewayUrl = apigatewayUrl;
+        }
 
         /// <summary>
         /// Throws when the HTTP status is not a success or when the platform reports IsSuccess
