@@ -30,12 +30,11 @@ namespace DrameZo
         {
             var urlroute = "/galrilio/tax/output-tax/api/einvoice/getbsfile";
 
-            // The three checks all test Slfphm, so a request with Slfphm empty is refused even
-            // when the other numbers are set.
+            // Refused only when all three numbers are empty.
             if (
                 string.IsNullOrEmpty(requestMode.Slfphm) &&
-                string.IsNullOrEmpty(requestMode.Slfphm) &&
-                string.IsNullOrEmpty(requestMode.Slfphm))
+                string.IsNullOrEmpty(requestMode.Fpdm) &&
+                string.IsNullOrEmpty(requestMode.Fphm))
             {
                 throw new ArgumentException("数电发票号码,发票代码,发票号码不能同时为空！");
             }
@@ -214,11 +213,9 @@ namespace DrameZo
         {
 
             var jsonStr = Uri.EscapeDataString(JsonExtend.ToJson(fpqqlsh));
-            // The encoded list is appended with an ampersand, not a question mark, and the token
-            // query follows it.
-            var urlroute = $"/galrilio/tax/output-tax/api/invoiceApply/batchQueryInvoiceStatus&fpqqlshs={jsonStr}";
-            // The body is empty; the only input is the fpqqlshs value in the route.
-            return await PostFormAsync<YonResult>(model, urlroute, "");
+            var urlroute = $"/galrilio/tax/output-tax/api/invoiceApply/batchQueryInvoiceStatus";
+            // The encoded list is the form body's fpqqlshs field; the token stays in the query.
+            return await PostFormAsync<YonResult>(model, urlroute, $"fpqqlshs={jsonStr}");
         }
 
 

@@ -305,9 +305,8 @@ namespace DrameZo.Model;
     }
 
     /// <summary>
-    /// Result of a batch customer save. FailCount is filled from the "failList" key, while
-    /// BaseBatchResult reads "failCount". Changing either attribute changes which JSON key fills
-    /// the count. Messages, Infos and FailInfos are typed as object, so System.Text.Json leaves
+    /// Result of a batch customer save. FailCount is filled from the "failCount" key, as in
+    /// BaseBatchResult. Messages, Infos and FailInfos are typed as object, so System.Text.Json leaves
     /// them as JsonElement for the caller to parse. MessageModel fits the shape of one error entry.
     /// </summary>
     public class BatchMerchantSaveResult
@@ -325,7 +324,7 @@ namespace DrameZo.Model;
         /// <summary>
         /// 失败数量
         /// </summary>
-        [JsonPropertyName("failList")]
+        [JsonPropertyName("failCount")]
         public int FailCount { get; set; }
         /// <summary>
         /// 错误结果
