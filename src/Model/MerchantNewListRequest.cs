@@ -4,7 +4,7 @@ namespace DrameZo.Model
     /// Query for the customer list. PageSize and PageIndex are non-nullable and always sent,
     /// defaulting to 500 rows and page 1; FilterPotential defaults to true, so potential customers
     /// are left out unless it is set to false or null. BeginTime and EndTime are DateTime values,
-    /// sent in System.Text.Json's default ISO 8601 form; id and classification fields are long,
+    /// sent as "yyyy-MM-dd HH:mm:ss" text by the shared options; id and classification fields are long,
     /// while the organization ids are strings.
     /// </summary>
     public class MerchantNewListRequest
