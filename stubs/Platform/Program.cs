@@ -60,6 +60,10 @@ app.MapGet("/iuap-api-auth/open-auth/selfAppAuth/getAccessToken", (HttpRequest r
     {
         throw new Refusal("401", $"appKey {key} is not known");
     }
+    if (!long.TryParse(timestamp, out var sent) || Math.Abs(DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() - sent) > 600000)
+    {
+        throw new Refusal("401", "timestamp is not the current Unix time in milliseconds");
+    }
     using var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(appSecret));
     var expected = Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes("appKey" + key + "timestamp" + timestamp)));
     if (request.Query["signature"] != expected)
