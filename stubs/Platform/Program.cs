@@ -70,7 +70,7 @@ app.MapGet("/iuap-api-auth/open-auth/selfAppAuth/getAccessToken", (HttpRequest r
     {
         throw new Refusal("401", "signature does not match the app secret");
     }
-    var token = Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
+    var token = RandomHex();
     tokens.Add(token);
     return new JsonObject { ["access_token"] = token, ["expire"] = 7200000 };
 }));
@@ -100,10 +100,8 @@ JsonObject SaveRows(Dictionary<string, JsonObject> store, JsonNode? rows, Func<J
     message ??= (code, why) => new JsonObject { ["sourceUnique"] = code, ["message"] = why };
     var infos = new JsonArray();
     var messages = new JsonArray();
-    var count = 0;
     foreach (var row in Rows(rows))
     {
-        count++;
         var code = row["code"]?.ToString() ?? "";
         var why = code == "" ? "code is empty" : refuse(row, code);
         if (why != null)
@@ -115,7 +113,7 @@ JsonObject SaveRows(Dictionary<string, JsonObject> store, JsonNode? rows, Func<J
         store[code] = row;
         infos.Add(new JsonObject { ["id"] = row["id"]!.GetValue<long>(), ["code"] = code });
     }
-    return new JsonObject { ["count"] = count, ["sucessCount"] = infos.Count, ["failCount"] = messages.Count, ["messages"] = messages, ["infos"] = infos };
+    return Batch(infos, messages);
 }
 
 Post("digitalModel/batch/merchant/save", body => SaveRows(customers, body?["data"], (row, code) =>
@@ -144,7 +142,7 @@ JsonObject MerchantDetail(IEnumerable<JsonObject> asked)
         }
         infos.Add(found.DeepClone());
     }
-    return new JsonObject { ["count"] = infos.Count + messages.Count, ["sucessCount"] = infos.Count, ["failCount"] = messages.Count, ["messages"] = messages, ["infos"] = infos };
+    return Batch(infos, messages);
 }
 
 Post("digitalModel/merchant/newBatchDetail", body => MerchantDetail(Rows(body)));
@@ -272,11 +270,23 @@ Post("tax/output-tax/api/einvoice/getbsfile", body =>
 
 Post("yht/getThirdLoginCode", body =>
 {
-    var code = Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
-    return new JsonObject { ["status"] = 1, ["msg"] = $"login code for {body?["userId"]}", ["code"] = code };
+    return new JsonObject { ["status"] = 1, ["msg"] = $"login code for {body?["userId"]}", ["code"] = RandomHex() };
 });
 
 app.Run();
+
+// A batch answer: every row asked for is either in infos or told in messages.
+static JsonObject Batch(JsonArray infos, JsonArray messages) => new()
+{
+    ["count"] = infos.Count + messages.Count,
+    ["sucessCount"] = infos.Count,
+    ["failCount"] = messages.Count,
+    ["messages"] = messages,
+    ["infos"] = infos,
+};
+
+// A new random token or login code.
+static string RandomHex() => Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
 
 // The body as the library sends it: JSON, also under a form content type, or real form fields.
 static JsonNode? ReadBody(string text)
