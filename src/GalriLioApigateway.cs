@@ -33,11 +33,11 @@ namespace DrameZo
         /// </summary>
         public async Task<GatewayUrlModel> GetGatewayAddress(string tenantId)
         {
-            var httpClient = new HttpClient();
+            using var httpClient = new HttpClient();
             httpClient.BaseAddress = new Uri(ApigatewayUrl);
-            var request = new HttpRequestMessage(HttpMethod.Get, "/open-auth/dataCenter/getGatewayAddress?tenantId="+ tenantId);
+            using var request = new HttpRequestMessage(HttpMethod.Get, "/open-auth/dataCenter/getGatewayAddress?tenantId="+ tenantId);
             request.Headers.Add("Cookie", "HWWAFSESID=YOUR_SESSION_ID; HWWAFSESTIME=YOUR_SESSION_TIME");
-            var sendreq = await httpClient.SendAsync(request);
+            using var sendreq = await httpClient.SendAsync(request);
             sendreq.EnsureSuccessStatusCode();
 
             var result =await sendreq.Content.ReadFromJsonAsync<YonResult>();

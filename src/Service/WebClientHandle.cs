@@ -38,7 +38,7 @@ namespace DrameZo.Service
         public  async Task<AccessTokenModel> GetAccessToken()
         {
            var config= this.accessTokenConfig;
-            var httpClient = new HttpClient();
+            using var httpClient = new HttpClient();
 
             // The timestamp is part of the signed parameters, so the signature is bound to this
             // moment.
@@ -63,7 +63,7 @@ namespace DrameZo.Service
 
             var request = new HttpRequestMessage(HttpMethod.Get, uri);
           
-            var response=await httpClient.SendAsync(request);
+            using var response=await httpClient.SendAsync(request);
             
             if (!response.IsSuccessStatusCode)
             {
@@ -202,7 +202,7 @@ namespace DrameZo.Service
             // urlRoute is joined as text, so it must begin with a slash and must not already hold
             // a query.
             var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + acstoken);
-            var httpClient = new HttpClient();
+            using var httpClient = new HttpClient();
 
             var request = new HttpRequestMessage(HttpMethod.Post, uri);
             request.Headers.Add("ContentType", "application/json");
@@ -210,13 +210,13 @@ namespace DrameZo.Service
             // above.
             StringContent httpContent = new StringContent(body, Encoding.UTF8, "application/json");
             request.Content = httpContent;
-            var response = await httpClient.SendAsync(request);
+            using var response = await httpClient.SendAsync(request);
             if (!response.IsSuccessStatusCode)
             {
                 var errContent = await response.Content.ReadAsStringAsync();
                 if (string.IsNullOrEmpty(errContent))
                 {
-                    throw new Exception(await response.Content.ReadAsStringAsync());
+                    throw new Exception(response.ToString());
                 }
                 throw new Exception(errContent);
 
@@ -238,19 +238,19 @@ namespace DrameZo.Service
             });
 
             var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + acstoken);
-            var httpClient = new HttpClient();
+            using var httpClient = new HttpClient();
 
             var request = new HttpRequestMessage(HttpMethod.Post, uri);
             request.Headers.Add("ContentType", "application/x-www-form-urlencoded");
             StringContent httpContent = new StringContent(body, Encoding.UTF8, "application/x-www-form-urlencoded");
             request.Content = httpContent;
-            var response = await httpClient.SendAsync(request);
+            using var response = await httpClient.SendAsync(request);
             if (!response.IsSuccessStatusCode)
             {
                 var errContent = await response.Content.ReadAsStringAsync();
                 if (string.IsNullOrEmpty(errContent))
                 {
-                    throw new Exception(await response.Content.ReadAsStringAsync());
+                    throw new Exception(response.ToString());
                 }
                 throw new Exception(errContent);
 
@@ -275,7 +275,7 @@ namespace DrameZo.Service
         { "access_token", model.AccessToken }
     };
 
-            var client = new HttpClient();
+            using var client = new HttpClient();
 
             // 构建完整 URL
             var queryString = await new FormUrlEncodedContent(queryParams).ReadAsStringAsync();
@@ -299,7 +299,7 @@ namespace DrameZo.Service
             }
 
             // 发送请求
-            var response = await client.SendAsync(request);
+            using var response = await client.SendAsync(request);
             // The body is read before the status check so error text can go into the exception.
             var responseContent = await response.Content.ReadAsStringAsync();
 
@@ -335,16 +335,16 @@ namespace DrameZo.Service
             var acstoken = UriCommon.GetUrlEncodedQueryString(dic);
 
             var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + acstoken);
-            var httpClient = new HttpClient();
+            using var httpClient = new HttpClient();
 
-            var response = await httpClient.GetAsync(uri);
+            using var response = await httpClient.GetAsync(uri);
             if (!response.IsSuccessStatusCode)
             {
 
                 var errContent= await response.Content.ReadAsStringAsync();
                 if (string.IsNullOrEmpty(errContent))
                 {
-                    throw new Exception(await response.Content.ReadAsStringAsync());
+                    throw new Exception(response.ToString());
                 }
                 throw new Exception(errContent);
 
@@ -353,6 +353,7 @@ namespace DrameZo.Service
 
             // A 2xx status can still carry a failure in the body, so IsSuccess is checked too.
             var resObj = responseContent.ToObject<YonResult>();
+            resObj.RawData = responseContent;
             if (!resObj.IsSuccess)
             {
                 throw new Exception(resObj.Message);
