@@ -37,10 +37,10 @@ namespace DrameZo
             httpClient.BaseAddress = new Uri(ApigatewayUrl);
             using var request = new HttpRequestMessage(HttpMethod.Get, "/open-auth/dataCenter/getGatewayAddress?tenantId="+ tenantId);
             request.Headers.Add("Cookie", "HWWAFSESID=YOUR_SESSION_ID; HWWAFSESTIME=YOUR_SESSION_TIME");
-            using var sendreq = await httpClient.SendAsync(request);
-            sendreq.EnsureSuccessStatusCode();
+            using var response = await httpClient.SendAsync(request);
+            response.EnsureSuccessStatusCode();
 
-            var result =await sendreq.Content.ReadFromJsonAsync<YonResult>();
+            var result =await response.Content.ReadFromJsonAsync<YonResult>();
             if (!result.IsSuccess)
             {
                 throw new Exception(result.Message);

@@ -195,13 +195,13 @@ namespace DrameZo.Service
         /// <exception cref="Exception"></exception>
         private async Task<string> BasePostDataString(AccessTokenModel model, string urlRoute, string body, Dictionary<string, object>? headerdic = null)
         {
-            var acstoken = UriCommon.GetUrlEncodedQueryString(new Dictionary<string, object>() { 
+            var queryString = UriCommon.GetUrlEncodedQueryString(new Dictionary<string, object>() { 
             {"access_token",model.AccessToken}
             });
 
             // urlRoute is joined as text, so it must begin with a slash and must not already hold
             // a query.
-            var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + acstoken);
+            var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + queryString);
             using var httpClient = new HttpClient();
 
             var request = new HttpRequestMessage(HttpMethod.Post, uri);
@@ -233,11 +233,11 @@ namespace DrameZo.Service
         /// <exception cref="Exception"></exception>
         private async Task<string> BasePostFormString(AccessTokenModel model, string urlRoute, string body, Dictionary<string, object>? headerdic = null)
         {
-            var acstoken = UriCommon.GetUrlEncodedQueryString(new Dictionary<string, object>() {
+            var queryString = UriCommon.GetUrlEncodedQueryString(new Dictionary<string, object>() {
             {"access_token",model.AccessToken}
             });
 
-            var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + acstoken);
+            var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + queryString);
             using var httpClient = new HttpClient();
 
             var request = new HttpRequestMessage(HttpMethod.Post, uri);
@@ -330,11 +330,11 @@ namespace DrameZo.Service
             };
             if (query != null)
             {
-                dic = dic.Concat(query).ToDictionary(k=>k.Key,v=>v.Value);
+                dic = dic.Concat(query).ToDictionary(item=>item.Key,item=>item.Value);
             }
-            var acstoken = UriCommon.GetUrlEncodedQueryString(dic);
+            var queryString = UriCommon.GetUrlEncodedQueryString(dic);
 
-            var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + acstoken);
+            var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + queryString);
             using var httpClient = new HttpClient();
 
             using var response = await httpClient.GetAsync(uri);
