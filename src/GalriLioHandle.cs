@@ -213,7 +213,7 @@ namespace DrameZo
         {
 
             var jsonStr = Uri.EscapeDataString(JsonExtend.ToJson(fpqqlsh));
-            var urlroute = $"/galrilio/tax/output-tax/api/invoiceApply/batchQueryInvoiceStatus";
+            var urlroute = "/galrilio/tax/output-tax/api/invoiceApply/batchQueryInvoiceStatus";
             // The encoded list is the form body's fpqqlshs field; the token stays in the query.
             return await PostFormAsync<YonResult>(model, urlroute, $"fpqqlshs={jsonStr}");
         }
@@ -229,7 +229,7 @@ namespace DrameZo
                 fpqqlsh = fpqqlsh,
             };
             var body = para.ToJson();
-            var urlroute = $"/galrilio/tax/invoiceclient-web/api/invoiceApply/queryInvoiceStatusWithJson";
+            var urlroute = "/galrilio/tax/invoiceclient-web/api/invoiceApply/queryInvoiceStatusWithJson";
 
             return await PostFormAsync<QueryInvoiceStatusWithJsonResult>(model, urlroute, body);
         }

@@ -59,7 +59,7 @@ namespace DrameZo.Service
             var queryString = UriCommon.GetUrlEncodedQueryString(paramDic);
 
             // GetBaseUrl keeps no trailing slash here, so the route must begin with one.
-            var uri = new Uri(GetBaseUrl()+ $"/open-auth/selfAppAuth/getAccessToken?" + queryString);
+            var uri = new Uri(GetBaseUrl()+ "/open-auth/selfAppAuth/getAccessToken?" + queryString);
 
             var request = new HttpRequestMessage(HttpMethod.Get, uri);
           
@@ -201,15 +201,14 @@ namespace DrameZo.Service
 
             // urlRoute is joined as text, so it must begin with a slash and must not already hold
             // a query.
-            var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + queryString);
+            var uri = new Uri(GetBaseUrl() + urlRoute + "?" + queryString);
             using var httpClient = new HttpClient();
 
             var request = new HttpRequestMessage(HttpMethod.Post, uri);
             request.Headers.Add("ContentType", "application/json");
             // The real Content-Type comes from this StringContent, not from the request header
             // above.
-            StringContent httpContent = new StringContent(body, Encoding.UTF8, "application/json");
-            request.Content = httpContent;
+            request.Content = new StringContent(body, Encoding.UTF8, "application/json");
             using var response = await httpClient.SendAsync(request);
             if (!response.IsSuccessStatusCode)
             {
@@ -237,13 +236,12 @@ namespace DrameZo.Service
             {"access_token",model.AccessToken}
             });
 
-            var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + queryString);
+            var uri = new Uri(GetBaseUrl() + urlRoute + "?" + queryString);
             using var httpClient = new HttpClient();
 
             var request = new HttpRequestMessage(HttpMethod.Post, uri);
             request.Headers.Add("ContentType", "application/x-www-form-urlencoded");
-            StringContent httpContent = new StringContent(body, Encoding.UTF8, "application/x-www-form-urlencoded");
-            request.Content = httpContent;
+            request.Content = new StringContent(body, Encoding.UTF8, "application/x-www-form-urlencoded");
             using var response = await httpClient.SendAsync(request);
             if (!response.IsSuccessStatusCode)
             {
@@ -334,7 +332,7 @@ namespace DrameZo.Service
             }
             var queryString = UriCommon.GetUrlEncodedQueryString(dic);
 
-            var uri = new Uri(GetBaseUrl() + urlRoute + $"?" + queryString);
+            var uri = new Uri(GetBaseUrl() + urlRoute + "?" + queryString);
             using var httpClient = new HttpClient();
 
             using var response = await httpClient.GetAsync(uri);
